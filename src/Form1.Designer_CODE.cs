@@ -552,5 +552,43 @@ namespace BWTE {
 					break;
 			}
 		} // writetrpoke
+
+		/// <summary>
+		/// Writes the trainer fields back into the loaded trdata stream, at the offsets Readtrdata
+		/// reads them from: 0 the format, 1 the class, 2 the battle type, 3 the party size, 4 to 11
+		/// the four items, 12 the unknown byte and 17 the money index. Bytes 13 to 16 and 18 on are
+		/// not shown by the form and stay as loaded, so the file keeps its length. Also sets
+		/// pokeformat from the two check boxes (bit 0 Moves, bit 1 Item) and pokenumber from the
+		/// party size, so that writetrpoke, which runs next, writes the layout and count shown.
+		/// </summary>
+		private void writetrdata() {
+			pokeformat = 0;
+			if (checkBox_Moves.Checked) {
+				pokeformat += 1;
+			}
+			if (checkBox_Item.Checked) {
+				pokeformat += 2;
+			}
+			pokenumber = comboBox_Number_of_Pokemon.SelectedIndex;
+
+			trdata.Position = 0;
+			trdata.WriteByte(pokeformat);
+			trdata.WriteByte((byte)comboBox_Trainer_Class.SelectedIndex);
+			trdata.WriteByte((byte)comboBox_Battle_Type.SelectedIndex);
+			trdata.WriteByte((byte)pokenumber);
+			// Each item is 16 bits, low byte first, split as writetrpoke splits the species.
+			trdata.WriteByte((byte)(comboBox_Item_1.SelectedIndex - (comboBox_Item_1.SelectedIndex / 256) * 256));
+			trdata.WriteByte((byte)(comboBox_Item_1.SelectedIndex / 256));
+			trdata.WriteByte((byte)(comboBox_Item_2.SelectedIndex - (comboBox_Item_2.SelectedIndex / 256) * 256));
+			trdata.WriteByte((byte)(comboBox_Item_2.SelectedIndex / 256));
+			trdata.WriteByte((byte)(comboBox_Item_3.SelectedIndex - (comboBox_Item_3.SelectedIndex / 256) * 256));
+			trdata.WriteByte((byte)(comboBox_Item_3.SelectedIndex / 256));
+			trdata.WriteByte((byte)(comboBox_Item_4.SelectedIndex - (comboBox_Item_4.SelectedIndex / 256) * 256));
+			trdata.WriteByte((byte)(comboBox_Item_4.SelectedIndex / 256));
+			trdata.WriteByte((byte)comboBox_Unknown.SelectedIndex);
+			// Offsets 13 to 16 are skipped, as Readtrdata skips them.
+			trdata.Position = 17;
+			trdata.WriteByte((byte)comboBox_Money.SelectedIndex);
+		} // writetrdata
 	} // Form1
 } // BWTE

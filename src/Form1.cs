@@ -185,6 +185,8 @@ namespace BWTE
                 // Replaces the 616-slot placeholder, so the real trainer count is however many
                 // files the folder and all its subfolders hold.
                 trdatapaths = Directory.GetFiles(folderBrowser.SelectedPath, "*.*", SearchOption.AllDirectories);
+                // Sorted by name, since not every file system lists a folder in name order.
+                Array.Sort(trdatapaths, StringComparer.Ordinal);
                 open1 = true;
                 button_trdata.Enabled = false;
                 // Editing is enabled only once both folders are chosen, whichever was picked
@@ -214,6 +216,7 @@ namespace BWTE
             if (folderBrowser.ShowDialog() == DialogResult.OK)
             {
                 trpokepaths = Directory.GetFiles(folderBrowser.SelectedPath, "*.*", SearchOption.AllDirectories);
+                Array.Sort(trpokepaths, StringComparer.Ordinal);
                 open2 = true;
                 button_trpoke.Enabled = false;
                 // Same enable list as in button_trdata_Click. The two must be kept in step.
@@ -252,7 +255,7 @@ namespace BWTE
         /// <summary>
         /// Loads the selected trainer's file from each folder into memory. The same index picks the
         /// file from both lists, so file i in one folder is paired with file i in the other, and
-        /// the pairing depends on both folders listing their files in matching order. An index past
+        /// the pairing depends on both folders' file names sorting in matching order. An index past
         /// the end of either list throws before anything is read.
         /// </summary>
         private void comboBox_TrainerID_SelectedIndexChanged(object sender, EventArgs e)

@@ -206,6 +206,9 @@ namespace BWTE
                     comboBox_Item_4.Enabled = true;
                     comboBox_Unknown.Enabled = true;
                     comboBox_Money.Enabled = true;
+                    // Reads the trainer the list already shows, so Save never writes the form's
+                    // defaults over its files.
+                    comboBox_TrainerID_SelectedIndexChanged(sender, e);
                 }
             }
         }
@@ -235,6 +238,9 @@ namespace BWTE
                     comboBox_Item_4.Enabled = true;
                     comboBox_Unknown.Enabled = true;
                     comboBox_Money.Enabled = true;
+                    // Reads the trainer the list already shows, so Save never writes the form's
+                    // defaults over its files.
+                    comboBox_TrainerID_SelectedIndexChanged(sender, e);
                 }
             }
         }
@@ -310,36 +316,48 @@ namespace BWTE
             comboBox_Pokemon_1_Difficulty.Enabled = false;
             comboBox_Pokemon_1_Unknown.Visible = false;
             comboBox_Pokemon_1_Form.Enabled = false;
+            comboBox_Pokemon_1_Gender.Enabled = false;
+            comboBox_Pokemon_1_Ability.Enabled = false;
 
             comboBox_Pokemon_2_Pokemon.Enabled = false;
             comboBox_Pokemon_2_Level.Enabled = false;
             comboBox_Pokemon_2_Difficulty.Enabled = false;
             comboBox_Pokemon_2_Unknown.Visible = false;
             comboBox_Pokemon_2_Form.Enabled = false;
+            comboBox_Pokemon_2_Gender.Enabled = false;
+            comboBox_Pokemon_2_Ability.Enabled = false;
 
             comboBox_Pokemon_3_Pokemon.Enabled = false;
             comboBox_Pokemon_3_Level.Enabled = false;
             comboBox_Pokemon_3_Difficulty.Enabled = false;
             comboBox_Pokemon_3_Unknown.Visible = false;
             comboBox_Pokemon_3_Form.Enabled = false;
+            comboBox_Pokemon_3_Gender.Enabled = false;
+            comboBox_Pokemon_3_Ability.Enabled = false;
 
             comboBox_Pokemon_4_Pokemon.Enabled = false;
             comboBox_Pokemon_4_Level.Enabled = false;
             comboBox_Pokemon_4_Difficulty.Enabled = false;
             comboBox_Pokemon_4_Unknown.Visible = false;
             comboBox_Pokemon_4_Form.Enabled = false;
+            comboBox_Pokemon_4_Gender.Enabled = false;
+            comboBox_Pokemon_4_Ability.Enabled = false;
 
             comboBox_Pokemon_5_Pokemon.Enabled = false;
             comboBox_Pokemon_5_Level.Enabled = false;
             comboBox_Pokemon_5_Difficulty.Enabled = false;
             comboBox_Pokemon_5_Unknown.Visible = false;
             comboBox_Pokemon_5_Form.Enabled = false;
+            comboBox_Pokemon_5_Gender.Enabled = false;
+            comboBox_Pokemon_5_Ability.Enabled = false;
 
             comboBox_Pokemon_6_Pokemon.Enabled = false;
             comboBox_Pokemon_6_Level.Enabled = false;
             comboBox_Pokemon_6_Difficulty.Enabled = false;
             comboBox_Pokemon_6_Unknown.Visible = false;
             comboBox_Pokemon_6_Form.Enabled = false;
+            comboBox_Pokemon_6_Gender.Enabled = false;
+            comboBox_Pokemon_6_Ability.Enabled = false;
             #endregion
             // Byte 0 is skipped here and read last, after the position is reset.
             trdata.Position = 1;

@@ -33,8 +33,8 @@ namespace BWTE.Tests
                 form.Pick("button_" + second, Path.Combine(root, second));
                 Assert.False(form.Controls["button_" + second].Enabled);
                 Assert.All(editing, n => Assert.True(form.Controls[n].Enabled));
-                // Picking a folder reads no trainer yet.
-                Assert.Equal(0, form.Field<MemoryStream>("trdata").Length);
+                // Opening editing reads the trainer shown, trainer 0.
+                Assert.Equal(20, form.Field<MemoryStream>("trdata").Length);
             }
         }
     }

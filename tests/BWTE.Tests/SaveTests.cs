@@ -17,6 +17,8 @@ namespace BWTE.Tests
             string root = Harness.Folders(Trainer0, Party0, Harness.Trdata(0, 5, 2, 2, 17, 7, 25), party);
             using (Form1 form = Harness.Open(root))
             {
+                // Trainer 0 is shown once both folders are open, so saving it keeps its files.
+                ((Button)form.Controls["button_Save"]).PerformClick();
                 form.Combo("TrainerID").SelectedIndex = 1;
                 form.Combo("Trainer_Class").SelectedIndex = 9;
                 form.Combo("Item_3").SelectedIndex = 300;

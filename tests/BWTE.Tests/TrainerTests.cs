@@ -32,8 +32,7 @@ namespace BWTE.Tests
                         bool member = n <= i % 7;
                         Assert.Equal(member ? i : 0, form.Combo(slot + "Level").SelectedIndex);
                         Assert.Equal(member ? n : 0, form.Combo(slot + "Pokemon").SelectedIndex);
-                        // Readtrdata disables only the first four of these for slots past the party.
-                        Assert.All(new[] { "Pokemon", "Level", "Difficulty", "Form", "Gender", "Ability" }.Take(member ? 6 : 4), f => Assert.Equal(member, form.Combo(slot + f).Enabled));
+                        Assert.All(new[] { "Pokemon", "Level", "Difficulty", "Form", "Gender", "Ability" }, f => Assert.Equal(member, form.Combo(slot + f).Enabled));
                     }
                 }
             }

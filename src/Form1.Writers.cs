@@ -52,7 +52,7 @@ namespace BWTE {
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Level.SelectedIndex);
 										// Fixed zero byte that keeps the species at offset 4.
 										// Removing it shifts every later field.
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										// The species index is stored as a 16-bit little-endian
 										// value, low byte first. For a non-negative index, x - (x
 										// / 256) * 256 equals x % 256. For index 300 this byte is
@@ -67,7 +67,7 @@ namespace BWTE {
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Form.SelectedIndex);
 										// Second fixed zero byte. It closes the 8-byte base at
 										// offset 7, so any extra fields start at offset 8.
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 									}
 									break;
 								case 2: {
@@ -77,11 +77,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_2_Gender.SelectedIndex + 16 * comboBox_Pokemon_2_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex - (comboBox_Pokemon_2_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 									}
 									break;
 								case 3: {
@@ -91,11 +91,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_3_Gender.SelectedIndex + 16 * comboBox_Pokemon_3_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex - (comboBox_Pokemon_3_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 									}
 									break;
 								case 4: {
@@ -105,11 +105,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_4_Gender.SelectedIndex + 16 * comboBox_Pokemon_4_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex - (comboBox_Pokemon_4_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 									}
 									break;
 								case 5: {
@@ -119,11 +119,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_5_Gender.SelectedIndex + 16 * comboBox_Pokemon_5_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex - (comboBox_Pokemon_5_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 									}
 									break;
 								case 6: {
@@ -133,11 +133,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_6_Gender.SelectedIndex + 16 * comboBox_Pokemon_6_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex - (comboBox_Pokemon_6_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 									}
 									break;
 							}
@@ -155,11 +155,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_1_Gender.SelectedIndex + 16 * comboBox_Pokemon_1_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_1_Pokemon.SelectedIndex - (comboBox_Pokemon_1_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_1_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										// Moves 1 to 4 take offsets 8 to 15, two bytes each, split
 										// into low and high bytes the same way as the species. For
 										// example, move index 260 is written as 04 01.
@@ -180,11 +180,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_2_Gender.SelectedIndex + 16 * comboBox_Pokemon_2_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex - (comboBox_Pokemon_2_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Move_1.SelectedIndex - (comboBox_Pokemon_2_Move_1.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Move_1.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Move_2.SelectedIndex - (comboBox_Pokemon_2_Move_2.SelectedIndex / 256) * 256));
@@ -202,11 +202,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_3_Gender.SelectedIndex + 16 * comboBox_Pokemon_3_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex - (comboBox_Pokemon_3_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Move_1.SelectedIndex - (comboBox_Pokemon_3_Move_1.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Move_1.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Move_2.SelectedIndex - (comboBox_Pokemon_3_Move_2.SelectedIndex / 256) * 256));
@@ -224,11 +224,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_4_Gender.SelectedIndex + 16 * comboBox_Pokemon_4_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex - (comboBox_Pokemon_4_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Move_1.SelectedIndex - (comboBox_Pokemon_4_Move_1.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Move_1.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Move_2.SelectedIndex - (comboBox_Pokemon_4_Move_2.SelectedIndex / 256) * 256));
@@ -246,11 +246,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_5_Gender.SelectedIndex + 16 * comboBox_Pokemon_5_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex - (comboBox_Pokemon_5_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Move_1.SelectedIndex - (comboBox_Pokemon_5_Move_1.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Move_1.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Move_2.SelectedIndex - (comboBox_Pokemon_5_Move_2.SelectedIndex / 256) * 256));
@@ -268,11 +268,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_6_Gender.SelectedIndex + 16 * comboBox_Pokemon_6_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex - (comboBox_Pokemon_6_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Move_1.SelectedIndex - (comboBox_Pokemon_6_Move_1.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Move_1.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Move_2.SelectedIndex - (comboBox_Pokemon_6_Move_2.SelectedIndex / 256) * 256));
@@ -298,11 +298,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_1_Gender.SelectedIndex + 16 * comboBox_Pokemon_1_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_1_Pokemon.SelectedIndex - (comboBox_Pokemon_1_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_1_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										// The item takes offsets 8 and 9, little-endian like the
 										// species.
 										trpoke.WriteByte((byte)(comboBox_Pokemon_1_Item.SelectedIndex - (comboBox_Pokemon_1_Item.SelectedIndex / 256) * 256));
@@ -316,11 +316,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_2_Gender.SelectedIndex + 16 * comboBox_Pokemon_2_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex - (comboBox_Pokemon_2_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Item.SelectedIndex - (comboBox_Pokemon_2_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Item.SelectedIndex / 256));
 									}
@@ -332,11 +332,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_3_Gender.SelectedIndex + 16 * comboBox_Pokemon_3_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex - (comboBox_Pokemon_3_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Item.SelectedIndex - (comboBox_Pokemon_3_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Item.SelectedIndex / 256));
 									}
@@ -348,11 +348,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_4_Gender.SelectedIndex + 16 * comboBox_Pokemon_4_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex - (comboBox_Pokemon_4_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Item.SelectedIndex - (comboBox_Pokemon_4_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Item.SelectedIndex / 256));
 									}
@@ -364,11 +364,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_5_Gender.SelectedIndex + 16 * comboBox_Pokemon_5_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex - (comboBox_Pokemon_5_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Item.SelectedIndex - (comboBox_Pokemon_5_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Item.SelectedIndex / 256));
 									}
@@ -380,11 +380,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_6_Gender.SelectedIndex + 16 * comboBox_Pokemon_6_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex - (comboBox_Pokemon_6_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Item.SelectedIndex - (comboBox_Pokemon_6_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Item.SelectedIndex / 256));
 									}
@@ -404,11 +404,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_1_Gender.SelectedIndex + 16 * comboBox_Pokemon_1_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_1_Pokemon.SelectedIndex - (comboBox_Pokemon_1_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_1_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_1_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										// The item comes before the moves here, at offsets 8 and
 										// 9. The moves follow at 10 to 17, so they sit two bytes
 										// later than in format 1.
@@ -433,11 +433,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_2_Gender.SelectedIndex + 16 * comboBox_Pokemon_2_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex - (comboBox_Pokemon_2_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_2_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Item.SelectedIndex - (comboBox_Pokemon_2_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Item.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_2_Move_1.SelectedIndex - (comboBox_Pokemon_2_Move_1.SelectedIndex / 256) * 256));
@@ -457,11 +457,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_3_Gender.SelectedIndex + 16 * comboBox_Pokemon_3_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex - (comboBox_Pokemon_3_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_3_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Item.SelectedIndex - (comboBox_Pokemon_3_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Item.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_3_Move_1.SelectedIndex - (comboBox_Pokemon_3_Move_1.SelectedIndex / 256) * 256));
@@ -481,11 +481,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_4_Gender.SelectedIndex + 16 * comboBox_Pokemon_4_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex - (comboBox_Pokemon_4_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_4_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Item.SelectedIndex - (comboBox_Pokemon_4_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Item.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_4_Move_1.SelectedIndex - (comboBox_Pokemon_4_Move_1.SelectedIndex / 256) * 256));
@@ -505,11 +505,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_5_Gender.SelectedIndex + 16 * comboBox_Pokemon_5_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex - (comboBox_Pokemon_5_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_5_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Item.SelectedIndex - (comboBox_Pokemon_5_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Item.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_5_Move_1.SelectedIndex - (comboBox_Pokemon_5_Move_1.SelectedIndex / 256) * 256));
@@ -529,11 +529,11 @@ namespace BWTE {
 										genderandability = comboBox_Pokemon_6_Gender.SelectedIndex + 16 * comboBox_Pokemon_6_Ability.SelectedIndex;
 										trpoke.WriteByte((byte)genderandability);
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Level.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex - (comboBox_Pokemon_6_Pokemon.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Pokemon.SelectedIndex / 256));
 										trpoke.WriteByte((byte)comboBox_Pokemon_6_Form.SelectedIndex);
-										trpoke.WriteByte((byte)0);
+										trpoke.WriteByte(0);
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Item.SelectedIndex - (comboBox_Pokemon_6_Item.SelectedIndex / 256) * 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Item.SelectedIndex / 256));
 										trpoke.WriteByte((byte)(comboBox_Pokemon_6_Move_1.SelectedIndex - (comboBox_Pokemon_6_Move_1.SelectedIndex / 256) * 256));

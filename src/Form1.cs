@@ -21,8 +21,8 @@ namespace BWTE
         /// <summary>
         /// Set by the two folder buttons. Editing controls stay disabled until both are true.
         /// </summary>
-        bool open1 = false;
-        bool open2 = false;
+        bool trdataopen = false;
+        bool trpokeopen = false;
         /// <summary>
         /// Format flags from byte 0 of the current trdata, set by Readtrdata.
         /// </summary>
@@ -187,11 +187,11 @@ namespace BWTE
                 trdatapaths = Directory.GetFiles(folderBrowser.SelectedPath, "*.*", SearchOption.AllDirectories);
                 // Sorted by name, since not every file system lists a folder in name order.
                 Array.Sort(trdatapaths, StringComparer.Ordinal);
-                open1 = true;
+                trdataopen = true;
                 button_trdata.Enabled = false;
                 // Editing is enabled only once both folders are chosen, whichever was picked
                 // second. This list must match the one in button_trpoke_Click.
-                if (open1 == true && open2 == true)
+                if (trdataopen == true && trpokeopen == true)
                 {
                     comboBox_TrainerID.Enabled = true;
                     button_Save.Enabled = true;
@@ -220,10 +220,10 @@ namespace BWTE
             {
                 trpokepaths = Directory.GetFiles(folderBrowser.SelectedPath, "*.*", SearchOption.AllDirectories);
                 Array.Sort(trpokepaths, StringComparer.Ordinal);
-                open2 = true;
+                trpokeopen = true;
                 button_trpoke.Enabled = false;
                 // Same enable list as in button_trdata_Click. The two must be kept in step.
-                if (open1 == true && open2 == true)
+                if (trdataopen == true && trpokeopen == true)
                 {
                     comboBox_TrainerID.Enabled = true;
                     button_Save.Enabled = true;
